@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class QuitApp : MonoBehaviour
+{
+    
+    public void ExitApp()
+    {
+        Application.Quit();
+    }
+}
