@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class Rotate : MonoBehaviour
 {
+    public float speed;
     
     void Update()
     {
