@@ -11,6 +11,7 @@ namespace UnityEngine
     public class Transform
     {
         public void Translate(float x, float y, float z) => WriteLine($"translate {x} {y} {z}");
+
         public void Rotate(float x, float y, float z) => WriteLine($"rotate {x} {y} {z}");
     }
 
