@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Rotate : MonoBehaviour
+public class Rotate : MonoBehaviour
 {
     public float speed;
     
